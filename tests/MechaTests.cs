@@ -3,7 +3,7 @@ using Xunit;
 
 public class MechaTests
 {
-    // Once, as the mod loader does: a second PatchAll stacks the patches.
+    // Once: a second PatchAll stacks the patches.
     static MechaTests()
     {
         new ABN_Disable().Awake();
